@@ -28,19 +28,19 @@ namespace WpfApp5
         /// <summary>
         /// boolを文字列に変換。
         /// </summary>
-        /// <param name="text"></param>
+        /// <param name="value"></param>
         /// <returns>1 or 0</returns>
-        public static string to_st(bool text)
+        public static string to_st(bool value)
         {
             // Every bool hits one of the two branches below, so the empty start value is never
             // returned.
             string st = "";
 
-            if (text == true)
+            if (value == true)
             {
                 st = "1";
             }
-            if (text == false)
+            if (value == false)
             {
                 st = "0";
             }
