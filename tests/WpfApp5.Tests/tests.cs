@@ -1,5 +1,4 @@
 using System;
-using WpfApp5;
 using Xunit;
 
 namespace WpfApp5.Tests
